@@ -1,0 +1,6 @@
+namespace DorlaNia.Payment.Api.Models.PG.Cashfree
+{
+    public class CashfreeInitiatePaymentRequest:InitiatePaymentBaseRequest
+    {
+    }
+}

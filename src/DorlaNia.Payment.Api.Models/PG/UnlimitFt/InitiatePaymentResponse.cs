@@ -1,0 +1,11 @@
+namespace DorlaNia.Payment.Api.Models.PG.UnlimitFt
+{
+    public class UnlimitFtPaymentRequest : InitiatePaymentBaseRequest
+    {
+    }
+    public class UnlimitFtPaymentResponse : InitiatePaymentBaseResponse
+    {
+    }
+
+
+}

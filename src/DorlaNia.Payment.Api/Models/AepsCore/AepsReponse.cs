@@ -1,0 +1,5 @@
+namespace DorlaNia.Payment.Api.Models.AepsInstantPay;
+
+public class AepsReponseModel
+{
+}

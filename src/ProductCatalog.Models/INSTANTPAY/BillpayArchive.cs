@@ -1,0 +1,29 @@
+using System.Text.Json.Serialization;
+using DorlaNia.Payment.Api.Models.InstantPay.Payout;
+
+namespace DorlaNia.Payment.Api.Models.InstantPay
+{
+    public class BillpayData
+    {
+        [JsonPropertyName("externalRef")]
+        public string? ExternalRef { get; set; }
+
+        [JsonPropertyName("poolReferenceId")]
+        public string? PoolReferenceId { get; set; }
+
+        [JsonPropertyName("txnValue")]
+        public string? TxnValue { get; set; }
+
+        [JsonPropertyName("txnReferenceId")]
+        public string? TxnReferenceId { get; set; }
+
+        [JsonPropertyName("pool")]
+        public Pool? Pool { get; set; }
+
+        [JsonPropertyName("billerDetails")]
+        public BillerDetails? BillerDetails { get; set; }
+
+        [JsonPropertyName("billDetails")]
+        public BillDetails? BillDetails { get; set; }
+    }
+}
