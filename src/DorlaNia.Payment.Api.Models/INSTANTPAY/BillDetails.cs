@@ -23,7 +23,7 @@ namespace DorlaNia.Payment.Api.Models.InstantPay
         public string? BillAmount { get; set; }
 
         [JsonPropertyName("CustomerParamsDetails")]
-        public List<BillPayCustomerParamsDetail>? CustomerParamsDetails { get; set; }
+        public List<CustomerParamsDetail>? CustomerParamsDetails { get; set; }
 
         [JsonPropertyName("AdditionalDetails")]
         public string? AdditionalDetails { get; set; }

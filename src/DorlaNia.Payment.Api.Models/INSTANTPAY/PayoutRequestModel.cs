@@ -43,4 +43,16 @@ namespace DorlaNia.Payment.Api.Models.InstantPay.Payout
         [JsonPropertyName("accountNumber")]
         public string AccountNumber { get; set; }
     }
+
+    public class Payee
+    {
+        [JsonPropertyName("name")]
+        public string Name { get; set; }
+
+        [JsonPropertyName("accountNumber")]
+        public string AccountNumber { get; set; }
+
+        [JsonPropertyName("bankIfsc")]
+        public string BankIfsc { get; set; }
+    }
 }

@@ -4,7 +4,7 @@ namespace DorlaNia.Payment.Api.Models.RazorPay
     {
         public RazorpayTransactionVM()
         {
-            Card = new CardVM();
+            Card = new CardDetails();
         }
 
         public long TopupId { get; set; }
@@ -31,6 +31,6 @@ namespace DorlaNia.Payment.Api.Models.RazorPay
         public string RazorpayTxnStatus { get; set; }
         public string ContactNo { get; set; }
         public bool Captured { get; set; }
-        public CardVM Card { get; set; }
+        public CardDetails Card { get; set; }
     }
 }

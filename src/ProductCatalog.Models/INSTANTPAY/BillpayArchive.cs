@@ -26,4 +26,13 @@ namespace DorlaNia.Payment.Api.Models.InstantPay
         [JsonPropertyName("billDetails")]
         public BillDetails? BillDetails { get; set; }
     }
+
+    public class BillerDetails
+    {
+        [JsonPropertyName("name")]
+        public string? Name { get; set; }
+
+        [JsonPropertyName("account")]
+        public string? Account { get; set; }
+    }
 }

@@ -130,3 +130,18 @@ public class PaymentInstrument
     [JsonProperty("type_name")]
     public string? TypeName { get; set; }
 }
+
+public class OpenMoneyCustomer
+{
+    [JsonProperty("id")]
+    public string? Id { get; set; }
+
+    [JsonProperty("name")]
+    public string? Name { get; set; }
+
+    [JsonProperty("email_id")]
+    public string? EmailId { get; set; }
+
+    [JsonProperty("contact_number")]
+    public string? ContactNumber { get; set; }
+}

@@ -25,3 +25,30 @@ public class Customer
     [JsonPropertyName("email")]
     public string Email { get; set; }
 }
+
+public class RequestModel
+{
+    [JsonPropertyName("id")]
+    public string Id { get; set; }
+
+    [JsonPropertyName("time")]
+    public string Time { get; set; }
+}
+
+public class MerchantOrder
+{
+    [JsonPropertyName("id")]
+    public string Id { get; set; }
+
+    [JsonPropertyName("description")]
+    public string Description { get; set; }
+}
+
+public class PaymentData
+{
+    [JsonPropertyName("amount")]
+    public double Amount { get; set; }
+
+    [JsonPropertyName("currency")]
+    public string Currency { get; set; }
+}

@@ -1,4 +1,5 @@
 using System.Text.Json.Serialization;
+using DorlaNia.Payment.Api.Models.AepsInstantPay;
 
 namespace DorlaNia.Payment.Api.Models.InstantPay
 {

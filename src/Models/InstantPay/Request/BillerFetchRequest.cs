@@ -65,7 +65,7 @@ namespace DorlaNia.Payment.Api.Models.InstantPay
         public InputParameters InputParameters { get; set; }
 
         [JsonPropertyName("deviceInfo")]
-        public DeviceInfo DeviceInfo { get; set; }
+        public BillPayDeviceInfo DeviceInfo { get; set; }
 
         [JsonPropertyName("remarks")]
         public Remarks Remarks { get; set; }

@@ -12,6 +12,18 @@ namespace DorlaNia.Payment.Api.Models.InstantPay
         public List<BBPSBillerRecord> Records { get; set; }
     }
 
+    public class Meta
+    {
+        [JsonPropertyName("totalPages")]
+        public int TotalPages { get; set; }
+
+        [JsonPropertyName("currentPage")]
+        public int CurrentPage { get; set; }
+
+        [JsonPropertyName("totalRecords")]
+        public int TotalRecords { get; set; }
+    }
+
     public class BBPSBillerRecord
     {
         [JsonPropertyName("billerId")]

@@ -35,4 +35,22 @@ namespace DorlaNia.Payment.Api.Models.InstantPay
         [JsonPropertyName("AdditionalDetails")]
         public List<AdditionalDetail> AdditionalDetails { get; set; }
     }
+
+    public class CustomerParamsDetail
+    {
+        [JsonPropertyName("Name")]
+        public string Name { get; set; }
+
+        [JsonPropertyName("Value")]
+        public string Value { get; set; }
+    }
+
+    public class AdditionalDetail
+    {
+        [JsonPropertyName("Name")]
+        public string Name { get; set; }
+
+        [JsonPropertyName("Value")]
+        public string Value { get; set; }
+    }
 }

@@ -27,7 +27,7 @@ namespace DorlaNia.Payment.Api.Models.InstantPay
         public BillerInfo BillerInfo { get; set; }
 
         [JsonPropertyName("category")]
-        public Category Category { get; set; }
+        public BillerCategoryModel Category { get; set; }
 
         [JsonPropertyName("registeredAddress")]
         public RegisteredAddress RegisteredAddress { get; set; }
@@ -49,6 +49,69 @@ namespace DorlaNia.Payment.Api.Models.InstantPay
 
         [JsonPropertyName("timeout")]
         public int Timeout { get; set; }
+    }
+
+    public class BillerInfo
+    {
+        [JsonPropertyName("name")]
+        public string Name { get; set; }
+
+        [JsonPropertyName("status")]
+        public string Status { get; set; }
+    }
+
+    public class Coverage
+    {
+        [JsonPropertyName("city")]
+        public string City { get; set; }
+
+        [JsonPropertyName("state")]
+        public string State { get; set; }
+
+        [JsonPropertyName("pincode")]
+        public string Pincode { get; set; }
+    }
+
+    public class RegisteredAddress
+    {
+        [JsonPropertyName("city")]
+        public string City { get; set; }
+
+        [JsonPropertyName("state")]
+        public string State { get; set; }
+
+        [JsonPropertyName("pincode")]
+        public string Pincode { get; set; }
+    }
+
+    public class CommunicationAddress
+    {
+        [JsonPropertyName("city")]
+        public string City { get; set; }
+
+        [JsonPropertyName("state")]
+        public string State { get; set; }
+
+        [JsonPropertyName("pincode")]
+        public string Pincode { get; set; }
+    }
+
+    public class InitChannel
+    {
+        [JsonPropertyName("name")]
+        public string Name { get; set; }
+
+        [JsonPropertyName("deviceInfo")]
+        public List<BillerDetailsDeviceInfo> DeviceInfo { get; set; }
+    }
+
+    public class PaymentMode
+    {
+        [JsonPropertyName("name")]
+        public string Name { get; set; }
+
+        [JsonPropertyName("paymentInfo")]
+        public List<PaymentInfo> PaymentInfo { get; set; }
     }
 
     public class BillerDetailsDeviceInfo

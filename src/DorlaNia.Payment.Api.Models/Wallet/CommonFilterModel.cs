@@ -1,0 +1,6 @@
+namespace DorlaNia.Payment.Api.Models.Wallet
+{
+    public class CommonFilterModel
+    {
+    }
+}
