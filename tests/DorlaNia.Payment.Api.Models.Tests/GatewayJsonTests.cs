@@ -12,7 +12,7 @@ namespace DorlaNia.Payment.Api.Models.Tests;
 
 public class GatewayJsonTests
 {
-    private static JsonNode Written(object model) => JsonNode.Parse(Stj.Serialize(model))!;
+    internal static JsonNode Written(object model) => JsonNode.Parse(Stj.Serialize(model))!;
 
     [Fact]
     public void Cashfree_payload_is_written_snake_case_and_response_and_webhook_are_read()

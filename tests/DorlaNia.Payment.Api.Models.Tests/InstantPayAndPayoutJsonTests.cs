@@ -1,19 +1,17 @@
 using System.Text.Json;
-using System.Text.Json.Nodes;
 using DorlaNia.Payment.Api.Models.AepsInstantPay;
 using DorlaNia.Payment.Api.Models.BharatConnect;
 using DorlaNia.Payment.Api.Models.BxPayout;
 using DorlaNia.Payment.Api.Models.InstantPay;
 using DorlaNia.Payment.Api.Models.InstantPay.Payout;
 using Newtonsoft.Json;
+using static DorlaNia.Payment.Api.Models.Tests.GatewayJsonTests;
 using Stj = System.Text.Json.JsonSerializer;
 
 namespace DorlaNia.Payment.Api.Models.Tests;
 
 public class InstantPayAndPayoutJsonTests
 {
-    private static JsonNode Written(object model) => JsonNode.Parse(Stj.Serialize(model))!;
-
     [Fact]
     public void Bbps_biller_list_details_bill_fetch_and_bill_pay_go_through_their_json()
     {
