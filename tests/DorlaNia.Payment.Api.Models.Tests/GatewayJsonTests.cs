@@ -42,15 +42,16 @@ public class GatewayJsonTests
 
         var webhook = JsonConvert.DeserializeObject<CashfreeWebhookVM>("""
             {"type":"PAYMENT_SUCCESS_WEBHOOK","event_time":"2024-04-03T10:20:00+05:30","data":{
-              "order":{"order_id":"ORD-1","order_amount":150.5,"order_currency":"INR"},
-              "payment":{"cf_payment_id":"555","payment_status":"USER_DROPPED","payment_amount":150.5,"bank_reference":"BR1",
+              "order":{"order_id":"ORD-1","order_amount":1234567.89,"order_currency":"INR"},
+              "payment":{"cf_payment_id":"555","payment_status":"USER_DROPPED","payment_amount":1234567.89,"bank_reference":"BR1",
                 "payment_method":{"card":{"card_number":"XXXX1111","card_network":"visa","card_type":"credit_card"}},
                 "international_payment":{"international":false}},
               "customer_details":{"customer_id":"P42","customer_email":"p42@example.com"},
               "payment_gateway_details":{"gateway_name":"CASHFREE","gateway_settlement":"CASHFREE"}}}
             """)!;
         Assert.Equal("ORD-1", webhook.Data!.Order!.OrderId);
-        Assert.Equal(150.5f, webhook.Data.Payment!.PaymentAmount);
+        Assert.Equal(1234567.89, webhook.Data.Order.OrderAmount);
+        Assert.Equal(1234567.89, webhook.Data.Payment!.PaymentAmount);
         Assert.Equal("visa", webhook.Data.Payment.PaymentMethod!.Card.CardNetwork);
         Assert.Equal("CASHFREE", webhook.Data.PaymentGatewayDetails!.GatewayName);
         Assert.Equal("p42@example.com", webhook.Data.CustomerDetails!.CustomerEmail);
@@ -87,13 +88,14 @@ public class GatewayJsonTests
     {
         var payment = JsonConvert.DeserializeObject<RazorPayPaymentResponse>("""
             {"id":"pay_1","amount":50000,"currency":"INR","status":"captured","order_id":"order_1","method":"upi",
-             "captured":true,"notes":["topup","42"],"fee":118,"created_at":1712123456,
+             "captured":true,"notes":{"topup_id":"42"},"fee":118,"created_at":1712123456,
              "acquirer_data":{"rrn":"409312345678","bank_transaction_id":"BT1"},
              "upi":{"payer_account_type":"bank_account","vpa":"p42@upi","flow":"collect"}}
             """)!;
         Assert.Equal(50000, payment.Amount);
         Assert.True(payment.Captured);
-        Assert.Equal(["topup", "42"], payment.Notes);
+        Assert.Equal("42", (string?)payment.Notes["topup_id"]);
+        Assert.Empty(JsonConvert.DeserializeObject<RazorPayPaymentResponse>("""{"id":"pay_2","notes":[]}""")!.Notes);
         Assert.Equal(1712123456, payment.CreatedAt);
         Assert.Equal("409312345678", payment.AcquirerData.Rrn);
         Assert.Equal("p42@upi", payment.Upi.Vpa);

@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace DorlaNia.Payment.Api.Models.RazorPay
 {
@@ -62,7 +63,7 @@ namespace DorlaNia.Payment.Api.Models.RazorPay
         public string Contact { get; set; }
 
         [JsonProperty("notes")]
-            public List<string> Notes { get; set; }
+            public JToken Notes { get; set; }
 
         [JsonProperty("fee")]
         public int Fee { get; set; }

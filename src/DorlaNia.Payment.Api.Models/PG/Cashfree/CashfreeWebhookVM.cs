@@ -83,7 +83,7 @@ public class Order
     public string? OrderId { get; set; }
 
     [JsonProperty("order_amount")]
-    public float OrderAmount { get; set; }
+    public double OrderAmount { get; set; }
 
     [JsonProperty("order_currency")]
     public string? OrderCurrency { get; set; }
@@ -98,7 +98,7 @@ public class Payment
     public string? PaymentStatus { get; set; }
 
     [JsonProperty("payment_amount")]
-    public float PaymentAmount { get; set; }
+    public double PaymentAmount { get; set; }
 
     [JsonProperty("payment_currency")]
     public string? PaymentCurrency { get; set; }
