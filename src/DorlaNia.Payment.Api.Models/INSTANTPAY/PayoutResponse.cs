@@ -47,15 +47,15 @@ namespace DorlaNia.Payment.Api.Models.InstantPay.Payout
         public Pool Pool { get; set; }
 
         [JsonProperty("payer")]
-        public Payer2 Payer { get; set; }
+        public PayoutResponsePayer Payer { get; set; }
 
         [JsonProperty("payee")]
-        public Payee2 Payee { get; set; }
+        public PayoutResponsePayee Payee { get; set; }
     }
 
 
 
-    public class Payee2
+    public class PayoutResponsePayee
     {
         [JsonProperty("account")]
         public string Account { get; set; }
@@ -64,7 +64,7 @@ namespace DorlaNia.Payment.Api.Models.InstantPay.Payout
         public string Name { get; set; }
     }
 
-    public class Payer2
+    public class PayoutResponsePayer
     {
         [JsonProperty("account")]
         public string Account { get; set; }
